@@ -1,6 +1,3 @@
-using System;
-using Infragistics.Shared;
-
 internal class AssemblyRef
 {
 	public const string BaseResourceName = "Infragistics.Win.UltraWinGrid.ExcelExport.strings";
